@@ -246,7 +246,7 @@ namespace SolvaDex
             try
             {
 
-                int iRes = InvOutboundListUpdate(ilo, dtLines);
+                int iRes = ASClient.InvOutboundListUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ilo, dtLines);
 
                 // Removed lines are deleted on the service only after the note itself has been
                 // sent. The deletion is skipped when the note object carries no ID.

@@ -4,7 +4,7 @@ using System.Text;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 
 namespace SolvaDex
 {

@@ -293,7 +293,7 @@ namespace SolvaDex.Report
             this.PageFooter1.HeightF = 68.05011f;
             this.PageFooter1.Name = "PageFooter1";
             this.xrTableCell29.CanGrow = false;
-            this.xrTableCell29.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "明细.收件人电话") });
+            this.xrTableCell29.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "明细.收件人") });
             this.xrTableCell29.Dpi = 254f;
             this.xrTableCell29.Name = "xrTableCell29";
             this.xrTableCell29.StylePriority.UseTextAlignment = false;
@@ -373,7 +373,7 @@ namespace SolvaDex.Report
             this.xrTableCell31.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell31.Weight = 0.88875984100881941;
             this.xrTableCell33.CanGrow = false;
-            this.xrTableCell33.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "明细.收件人") });
+            this.xrTableCell33.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "明细.收件人电话") });
             this.xrTableCell33.Dpi = 254f;
             this.xrTableCell33.Name = "xrTableCell33";
             this.xrTableCell33.StylePriority.UseTextAlignment = false;

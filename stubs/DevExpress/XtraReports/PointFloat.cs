@@ -1,0 +1,10 @@
+// Stand-in for DevExpress (commercial, not served): a report control's location.
+namespace DevExpress.Utils
+{
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y) { X = x; Y = y; }
+        public float X { get; }
+        public float Y { get; }
+    }
+}
