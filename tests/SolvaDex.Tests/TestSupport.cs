@@ -27,7 +27,8 @@ namespace SolvaDex.Tests
 
         protected ServerTest()
         {
-            host = SaleServiceHost.Start(SaleServiceHost.UrlFor(SaleServiceHost.DefaultPort), SaleServiceHost.DefaultSeedFile);
+            host = SaleServiceHost.Start(SaleServiceHost.UrlFor(18741),
+                System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
             FormCommon.VerifyCode = "1,1,SolvaDex";
             FormCurrentUser.IsLogin = true;
             FormCurrentUser.UserName = "管理员";
