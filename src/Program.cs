@@ -11,6 +11,8 @@ namespace SolvaDex
         [STAThread]
         static void Main()
         {
+            // Mono's WCF client hangs on calls made under the WinForms synchronization context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-Hans");  // 显示中文日历
             Application.EnableVisualStyles();

@@ -47,16 +47,21 @@ namespace SolvaDex.Tests
     /// </summary>
     public sealed class Ui
     {
-        private readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private readonly List<KeyValuePair<Type, Func<Form, bool>>> handlers = new List<KeyValuePair<Type, Func<Form, bool>>>();
         private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
         /// <summary>The texts of the message boxes shown, in order.</summary>
         public readonly List<string> Messages = new List<string>();
 
-        /// <summary>The next dialog of type T shown is handed to act (which closes it).</summary>
-        public Ui On<T>(Action<T> act) where T : Form
+        /// <summary>The next window of type T shown (that fits when) is handed to act.</summary>
+        public Ui On<T>(Action<T> act, Func<T, bool> when = null) where T : Form
         {
-            handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+            handlers.Add(new KeyValuePair<Type, Func<Form, bool>>(typeof(T), f =>
+            {
+                if (when != null && !when((T)f)) return false;
+                act((T)f);
+                return true;
+            }));
             return this;
         }
 
@@ -72,6 +77,7 @@ namespace SolvaDex.Tests
             Exception error = null;
             Thread thread = new Thread(() =>
             {
+                WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main does
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => Tick();
                 timer.Start();
@@ -89,7 +95,7 @@ namespace SolvaDex.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Visible || !form.Modal || seen.Contains(form)) continue;
+                if (!form.Visible || seen.Contains(form)) continue;
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
                 {
@@ -98,13 +104,23 @@ namespace SolvaDex.Tests
                     form.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
                     continue;
                 }
-                int i = handlers.FindIndex(h => h.Key.IsInstanceOfType(form));
-                if (i < 0) continue;
-                seen.Add(form);
-                Action<Form> act = handlers[i].Value;
-                handlers.RemoveAt(i);
-                act(form);
+                foreach (KeyValuePair<Type, Func<Form, bool>> h in handlers.Where(h => h.Key.IsInstanceOfType(form)).ToList())
+                {
+                    seen.Add(form);
+                    handlers.Remove(h);
+                    if (h.Value(form)) break;
+                    handlers.Add(h);
+                    seen.Remove(form);
+                }
             }
+        }
+
+        /// <summary>Double-clicks a row of a grid as a user does.</summary>
+        public static void DoubleClickRow(DevExpress.XtraGrid.GridControl gc, int row)
+        {
+            DataGridView grid = gc.Controls.OfType<DataGridView>().First();
+            ((DevExpress.XtraGrid.Views.Grid.GridView)gc.MainView).FocusedRowHandle = row;
+            Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
         }
 
         /// <summary>A private field of a form (its designer's controls).</summary>
@@ -121,7 +137,9 @@ namespace SolvaDex.Tests
         /// <summary>Calls a private method of a form, such as a button's click handler.</summary>
         public static object Call(object owner, string name, params object[] args)
         {
-            MethodInfo m = owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            MethodInfo m = null;
+            for (Type t = owner.GetType(); m == null; t = t.BaseType)
+                m = t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly);
             try { return m.Invoke(owner, args); }
             catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
