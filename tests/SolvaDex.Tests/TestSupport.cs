@@ -47,20 +47,21 @@ namespace SolvaDex.Tests
     /// </summary>
     public sealed class Ui
     {
-        private readonly List<KeyValuePair<Type, Func<Form, bool>>> handlers = new List<KeyValuePair<Type, Func<Form, bool>>>();
+        private readonly List<KeyValuePair<Type, Func<Form, bool, bool>>> handlers = new List<KeyValuePair<Type, Func<Form, bool, bool>>>();
         private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
+        private Exception failure;
+        private int unanswered;
         /// <summary>The texts of the message boxes shown, in order.</summary>
         public readonly List<string> Messages = new List<string>();
 
         /// <summary>The next window of type T shown (that fits when) is handed to act.</summary>
         public Ui On<T>(Action<T> act, Func<T, bool> when = null) where T : Form
         {
-            handlers.Add(new KeyValuePair<Type, Func<Form, bool>>(typeof(T), f =>
+            handlers.Add(new KeyValuePair<Type, Func<Form, bool, bool>>(typeof(T), (f, run) =>
             {
-                if (when != null && !when((T)f)) return false;
-                act((T)f);
-                return true;
+                if (run) act((T)f);
+                return when == null || when((T)f);
             }));
             return this;
         }
@@ -87,7 +88,8 @@ namespace SolvaDex.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(TimeSpan.FromSeconds(120))) throw new TimeoutException("form code did not return");
+            if (!thread.Join(TimeSpan.FromSeconds(60))) throw new TimeoutException("form code did not return");
+            error = failure ?? error;
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
@@ -104,13 +106,23 @@ namespace SolvaDex.Tests
                     form.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
                     continue;
                 }
-                foreach (KeyValuePair<Type, Func<Form, bool>> h in handlers.Where(h => h.Key.IsInstanceOfType(form)).ToList())
+                KeyValuePair<Type, Func<Form, bool, bool>> h = handlers.FirstOrDefault(x => x.Key.IsInstanceOfType(form) && x.Value(form, false));
+                if (h.Key != null)
                 {
                     seen.Add(form);
                     handlers.Remove(h);
-                    if (h.Value(form)) break;
-                    handlers.Add(h);
-                    seen.Remove(form);
+                    // Posted, not run inside Tick, so that windows the handler opens are answered too.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try { h.Value(form, true); }
+                        catch (Exception e) { failure = failure ?? e; form.Close(); }
+                    }));
+                }
+                // A modal window that nothing answers would block the test: it fails instead.
+                if (form.Modal && !seen.Contains(form) && ++unanswered > 50)
+                {
+                    failure = failure ?? new InvalidOperationException("unanswered window: " + form.GetType().FullName + " " + form.Text);
+                    form.Close();
                 }
             }
         }
@@ -121,6 +133,20 @@ namespace SolvaDex.Tests
             DataGridView grid = gc.Controls.OfType<DataGridView>().First();
             ((DevExpress.XtraGrid.Views.Grid.GridView)gc.MainView).FocusedRowHandle = row;
             Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
+        }
+
+        /// <summary>Answers a file dialog with path, as a user types it and presses Save / Open.</summary>
+        public static void FileDialog(Form dialog, string path)
+        {
+            List<Control> all = new List<Control>();
+            for (int i = -1; i < all.Count; i++) all.AddRange((i < 0 ? dialog : all[i]).Controls.Cast<Control>());
+            all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text != "").Text = path;
+            all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        }
+
+        public static bool IsFileDialog(Form form)
+        {
+            return form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm";
         }
 
         /// <summary>A private field of a form (its designer's controls).</summary>
