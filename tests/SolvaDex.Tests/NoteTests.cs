@@ -34,6 +34,9 @@ namespace SolvaDex.Tests
         {
             GridView gv = Ui.Get<GridView>(f, "gv");
             Toolbar(f, "tsb_Add");
+            DataGridView grid = Ui.Get<GridControl>(f, "gc").Controls.OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[gv.FocusedRowHandle].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.HeaderText == "商品名称");
+            grid.BeginEdit(true); // as the user's click on the cell's button does
             RepositoryItemButtonEdit pick = Ui.Get<RepositoryItemButtonEdit>(f, "riBE_SelectProduct");
             pick.PerformClick(pick.Buttons[0]);
             gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns["Quantity"], quantity);

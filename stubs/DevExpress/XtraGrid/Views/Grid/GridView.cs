@@ -126,6 +126,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataColumn dc = rows.Table.Columns[column.FieldName];
             if (dc == null) return;
             rows[rowHandle].Row[dc] = value ?? DBNull.Value;
+            // The cell's open editor shows the new value, so that ending the edit keeps it.
+            if (LiveGrid is DataGridView g && g.IsCurrentCellInEditMode && g.CurrentCell.RowIndex == rowHandle
+                && ColumnAt(g.CurrentCell.ColumnIndex) == column) g.RefreshEdit();
             LiveGrid?.InvalidateRow(rowHandle);
             OnCellValueChanged(rowHandle, column);
         }
