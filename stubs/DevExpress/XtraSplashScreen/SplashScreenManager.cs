@@ -43,8 +43,10 @@ namespace DevExpress.XtraSplashScreen
             var manager = Default;
             Default = null;
             if (manager == null || manager.form.IsDisposed) return;
-            if (manager.form.InvokeRequired) manager.form.BeginInvoke(new Action(manager.form.Close));
-            else manager.form.Close();
+            // Under Mono a form shown while a modal dialog is open ignores Close(); Dispose() removes it.
+            Action close = () => { manager.form.Close(); manager.form.Dispose(); };
+            if (manager.form.InvokeRequired) manager.form.BeginInvoke(close);
+            else close();
         }
     }
 }
