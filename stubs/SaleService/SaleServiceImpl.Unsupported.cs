@@ -12,6 +12,8 @@ namespace SaleService
     {
         public string HelloWorld() => throw Unsupported();
 
+        public ProductSortObject[] ProductSortGetList(out string x_return_status, out string x_return_mesg, string UserInfo) => throw Unsupported();
+
         public int InvOutboundListDelete(out string x_return_status, out string x_return_mesg, string UserInfo, int StorageListID) => throw Unsupported();
 
         public DataTable InvOutboundListDetailGetForStatement(out string x_return_status, out string x_return_mesg, string UserInfo, string OrgName, string ProductName, DateTime StartDate, DateTime EndDate) => throw Unsupported();

@@ -62,19 +62,6 @@ namespace SaleService
             return Ok(out x_return_status, out x_return_mesg, CopyOf(Sorts, Rows(Sorts).OrderBy(r => Int(r["SortID"]))));
         }
 
-        public ProductSortObject[] ProductSortGetList(out string x_return_status, out string x_return_mesg, string UserInfo)
-        {
-            ProductSortObject[] sorts = Rows(Sorts).OrderBy(r => Int(r["SortID"]))
-                .Select(r => new ProductSortObject
-                {
-                    SortID = Int(r["SortID"]),
-                    ParentSortID = Int(r["ParentSortID"]),
-                    SortName = Str(r["SortName"]),
-                    SortCode = Str(r["SortCode"])
-                }).ToArray();
-            return Ok(out x_return_status, out x_return_mesg, sorts);
-        }
-
         /// <summary>
         /// The category and all categories below it.
         /// </summary>
