@@ -176,6 +176,7 @@ namespace SolvaDex.Tests
             });
             Assert.Contains("FH20240105001", preview);
             Assert.Contains("华兴贸易有限公司", preview);
+            Assert.Contains("收件人姓名： | 张伟 | 收件人电话： | 13800138001", preview);
             foreach (DataRow line in Lines(1).Rows)
             {
                 Assert.Contains((string)line["ProductName"], preview);
