@@ -191,6 +191,7 @@ namespace SolvaDex
             // 
             this.tsTxtKey.Name = "tsTxtKey";
             this.tsTxtKey.Size = new System.Drawing.Size(100, 27);
+            this.tsTxtKey.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.tsTxtKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tsTxtKey_KeyDown);
             // 
             // tsbQuery

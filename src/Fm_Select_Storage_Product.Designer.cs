@@ -99,6 +99,7 @@ namespace SolvaDex
             // 
             this.tsTxtKey.Name = "tsTxtKey";
             this.tsTxtKey.Size = new System.Drawing.Size(200, 33);
+            this.tsTxtKey.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.tsTxtKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tsTxtKey_KeyDown);
             // 
             // tsb_Search
