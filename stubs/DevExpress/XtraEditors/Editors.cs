@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit() : base(new RepositoryItemComboBox(), new ComboBox { DropDownStyle = ComboBoxStyle.DropDown })
         {
             var combo = (ComboBox)Editor;
-            combo.DropDown += (s, e) =>
+            EventHandler fill = (s, e) =>
             {
                 if (combo.Items.Count == Properties.Items.Count) return;
                 string text = combo.Text;
@@ -160,6 +160,8 @@ namespace DevExpress.XtraEditors
                 combo.Items.AddRange(Properties.Items.ToArray());
                 combo.Text = text;
             };
+            combo.HandleCreated += fill;
+            combo.DropDown += fill;
         }
 
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
