@@ -175,9 +175,9 @@ namespace SolvaDex.Tests
             }, ui);
             DataRow copy = Products(4).Rows[2];
             Assert.Equal("COPY-1", copy["ProductCode"]);
-            Assert.NotEqual(2, copy["ProductID"]);
+            Assert.Equal(9, Products(0).Rows.Count);
             Assert.Equal(Product(2).SalePrice, copy["SalePrice"]);
-            Assert.NotEqual("COPY-1", Product(2).ProductCode);
+            Assert.Equal("SP0002", Product(2).ProductCode);
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
-using AppUpdaterC;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -79,7 +78,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J2_Update_DownloadsTheListedFilesNewerThanTheirLastver()
+        public void J2_StartUpdates_DownloadsTheListedFilesNewerThanTheirLastver()
         {
             string server = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(server);
@@ -91,7 +90,9 @@ namespace SolvaDex.Tests
                 "<LocalFile path=\"UpdNewer.dll\" lastver=\"1.0.0.0\" /><LocalFile path=\"UpdSame.dll\" lastver=\"1.0.0.0\" />");
             try
             {
-                new AppUpdater().Update();
+                Ui ui = new Ui().On<Fm_Login>(f => Ui.Get<Button>(f, "btnCancel").PerformClick());
+                ui.Run(RunProgram);
+                Assert.Empty(ui.Messages);
                 Assert.Equal("newer", File.ReadAllText(Path.Combine(AppDir, "UpdNewer.dll")));
                 Assert.False(File.Exists(Path.Combine(AppDir, "UpdSame.dll")));
                 XmlDocument doc = new XmlDocument();
@@ -133,7 +134,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J4_MainWindow_ListsTheNotesNewestFirst()
+        public void J4_MainWindow_RefreshKeepsTheFocusedNote()
         {
             new Ui().Run(() =>
             {
@@ -141,9 +142,9 @@ namespace SolvaDex.Tests
                 {
                     f.Show();
                     GridView gv = Ui.Get<GridView>(f, "gv");
-                    Assert.Equal(2, gv.RowCount);
-                    Assert.Equal("FH20240108001", gv.GetRowCellValue(0, "OutboundListSN"));
-                    Assert.Equal("FH20240105001", gv.GetRowCellValue(1, "OutboundListSN"));
+                    gv.FocusedRowHandle = 1;
+                    Ui.Get<ToolStripButton>(f, "tsb_Refresh").PerformClick();
+                    Assert.Equal("FH20240105001", gv.GetRowCellValue(gv.FocusedRowHandle, "OutboundListSN"));
                 }
             });
         }
