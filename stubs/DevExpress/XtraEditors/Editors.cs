@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit() : base(new RepositoryItemComboBox(), new ComboBox { DropDownStyle = ComboBoxStyle.DropDown })
         {
             var combo = (ComboBox)Editor;
-            EventHandler fill = (s, e) =>
+            combo.HandleCreated += (s, e) =>
             {
                 if (combo.Items.Count == Properties.Items.Count) return;
                 string text = combo.Text;
@@ -160,8 +160,6 @@ namespace DevExpress.XtraEditors
                 combo.Items.AddRange(Properties.Items.ToArray());
                 combo.Text = text;
             };
-            combo.HandleCreated += fill;
-            combo.DropDown += fill;
         }
 
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
