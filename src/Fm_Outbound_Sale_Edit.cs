@@ -69,6 +69,11 @@ namespace SolvaDex
                     txt_Remark.Text = ilo.Remark;
 
                 }
+                else
+                {
+                    MessageBox.Show("读取发货单出错：" + x_return_mesg);
+                    this.Close();
+                }
             }
             else
             {
@@ -126,7 +131,7 @@ namespace SolvaDex
         /// </summary>
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int DetailID = SafeConvert.ToInt16(gv.EditingValue);
+            int DetailID = SafeConvert.ToInt32(gv.EditingValue);
             DataRow[] r = dtProduct.Select(string.Format("DetailID = '{0}'", DetailID));
             if(r.Length > 0)
             {
@@ -187,8 +192,8 @@ namespace SolvaDex
         }
 
         /// <summary>
-        /// Sums Quantity and Amount over every row of the table bound to the grid. For example,
-        /// rows (2, 20.00) and (3, 37.50) give 5 and 57.50.
+        /// Sums Quantity and Amount over every row of the table bound to the grid that is not
+        /// deleted. For example, rows (2, 20.00) and (3, 37.50) give 5 and 57.50.
         /// </summary>
         private DataTable GetStorageDetail(out decimal TotalQuantity,out decimal TotalAmount)
         {
@@ -201,6 +206,7 @@ namespace SolvaDex
             for (int i = 0; i < dtLines.Rows.Count; i++)
             {
                 DataRow dr = dtLines.Rows[i];
+                if (dr.RowState == DataRowState.Deleted) continue;
 
                 decimal Quantity = SafeConvert.ToDecimal(dr["Quantity"]);
                 decimal Amount = SafeConvert.ToDecimal(dr["Amount"]);
@@ -302,7 +308,7 @@ namespace SolvaDex
                 txt_ConsigneePhone.Text = f.SelContactPhone;
                 txt_ConsigneeAddress.Text = f.SelAddress;
             }
-
+            f.Dispose();
         }
 
         private void sEdt_Customer_EditValueChanged(object sender, EventArgs e)

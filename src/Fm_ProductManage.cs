@@ -71,7 +71,8 @@ namespace SolvaDex
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
-            // Search runs across all categories, not just the selected one.
+            // Search runs across all categories, not just the selected one, from page 1.
+            this.PageIndex = 1;
             this.SortID = 0;
             RefreshData(this.SortID);
         }
@@ -330,6 +331,7 @@ namespace SolvaDex
         {
             if (e.KeyCode == Keys.Return)
             {
+                this.PageIndex = 1;
                 this.SortID = 0;
                 RefreshData(this.SortID);
             }

@@ -151,7 +151,7 @@ namespace SolvaDex
         #region 双击选中并确认自动关闭本窗口
         private void Selected()
         {
-            if (this.gv.RowCount > 0)
+            if (this.gv.RowCount > 0 && this.gv.FocusedRowHandle > -1)
             {
                 this.ProductID = SafeConvert.ToInt32(this.gv.GetRowCellValue(this.gv.FocusedRowHandle, "ProductID"));
                 this.ProductName = this.gv.GetRowCellValue(this.gv.FocusedRowHandle, "ProductName").ToString();

@@ -83,7 +83,7 @@ namespace SolvaDex
         {
             string fName = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.config");
             if (System.IO.File.Exists(fName)) return;
-            System.IO.DirectoryInfo currentDir = new System.IO.DirectoryInfo(Environment.CurrentDirectory);
+            System.IO.DirectoryInfo currentDir = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             System.Xml.XmlTextWriter w = new System.Xml.XmlTextWriter(fName, System.Text.Encoding.UTF8);
             w.Formatting = System.Xml.Formatting.Indented;
             w.WriteStartDocument();
@@ -106,7 +106,7 @@ namespace SolvaDex
                         if (f.Extension.ToString().ToLower() == ".exe" || f.Extension.ToString().ToLower() == ".dll")
                         {
                             w.WriteStartElement("LocalFile");
-                            w.WriteAttributeString("path", f.Name);
+                            w.WriteAttributeString("path", System.IO.Path.Combine(subDir.Name, f.Name));
                             w.WriteAttributeString("lastver", "1.0.0.0");
                             w.WriteEndElement();
 

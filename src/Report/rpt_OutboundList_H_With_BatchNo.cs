@@ -559,7 +559,7 @@ namespace SolvaDex.Report
             this.xrTableCell11.Dpi = 254f;
             this.xrTableCell11.Name = "xrTableCell11";
             this.xrTableCell11.StylePriority.UseTextAlignment = false;
-            this.xrTableCell11.Text = "金额";
+            this.xrTableCell11.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "明细.金额") });
             this.xrTableCell11.TextAlignment = TextAlignment.MiddleCenter;
             this.xrTableCell11.Weight = 0.16248260818400934;
             this.xrTableCell5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "明细.批次") });

@@ -386,7 +386,7 @@ namespace SaleService
         {
             DataTable result = NewTable("明细",
                 "发货单编号 发货日期:DateTime 客户名称 收件人 收件人电话 收件人地址 经办人 制单人 行号:int 商品名称 " +
-                "生产厂家 商品单位 数量:decimal 单价:decimal 批次 生产日期:DateTime 有效期止:DateTime 行备注");
+                "生产厂家 商品单位 数量:decimal 单价:decimal 金额:decimal 批次 生产日期:DateTime 有效期止:DateTime 行备注");
             DataRow note = Find(Notes, "OutboundListID", StorageListID);
             if (note == null)
                 return Fail(out x_return_status, out x_return_mesg, "发货单不存在", result);
@@ -396,7 +396,7 @@ namespace SaleService
                 lineNo++;
                 result.Rows.Add(note["OutboundListSN"], note["OutboundDate"], note["OrgName"], note["Consignee"],
                     note["ConsigneePhone"], note["ConsigneeAddress"], note["MakeBillMan"], note["MakeBillMan"], lineNo,
-                    line["ProductName"], line["Manufacturer"], line["GoodsUnitName"], line["Quantity"], line["UnitPrice"],
+                    line["ProductName"], line["Manufacturer"], line["GoodsUnitName"], line["Quantity"], line["UnitPrice"], line["Amount"],
                     line["BatchNo"], line["ProduceDate"], line["PeriodOfValidity"], line["Remark"]);
             }
             result.AcceptChanges();

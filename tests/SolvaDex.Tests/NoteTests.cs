@@ -132,6 +132,21 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
+        public void J15_NoteThatCannotBeLoadedIsToldAndClosed()
+        {
+            Ui ui = new Ui();
+            ui.Run(() =>
+            {
+                using (Fm_Outbound_Sale_Edit f = new Fm_Outbound_Sale_Edit { OutboundListID = 99 })
+                {
+                    Assert.NotEqual(DialogResult.OK, f.ShowDialog());
+                }
+            });
+            Assert.Equal(new[] { "读取发货单出错：发货单不存在" }, ui.Messages);
+            Assert.Equal(2, Notes().Rows.Count);
+        }
+
+        [Fact]
         public void J17_CustomerPicker_ReturnsTheChosenCustomer_NothingWhenClosed()
         {
             new Ui().Run(() =>
@@ -181,6 +196,7 @@ namespace SolvaDex.Tests
             {
                 Assert.Contains((string)line["ProductName"], preview);
                 Assert.Contains(((decimal)line["Quantity"]).ToString("0.##"), preview);
+                Assert.Contains(line["UnitPrice"] + " | " + line["Amount"], preview);
             }
             Assert.DoesNotContain("FH20240108001", preview);
         }

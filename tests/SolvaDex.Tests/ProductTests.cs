@@ -54,6 +54,12 @@ namespace SolvaDex.Tests
             Ui.Get<ToolStripButton>(f, button).PerformClick();
         }
 
+        static void Page(Form f, string item)
+        {
+            BindingNavigator nav = Ui.Get<BindingNavigator>(f, "bindingNav1");
+            Ui.Call(f, "bindingNav1_ItemClicked", nav, new ToolStripItemClickedEventArgs(nav.Items.Cast<ToolStripItem>().First(i => i.Text == item)));
+        }
+
         static void Select(Form f, params int[] rows)
         {
             GridView gv = Ui.Get<GridView>(f, "gv");
@@ -87,31 +93,36 @@ namespace SolvaDex.Tests
                 Assert.Equal(new[] { "茶叶礼盒", "绿茶饮料" }, Names(f));
                 Assert.Contains("5", Ui.Get<ToolStripLabel>(f, "tsPageCount").Text);
                 BindingNavigator nav = Ui.Get<BindingNavigator>(f, "bindingNav1");
-                Action<string> page = item => Ui.Call(f, "bindingNav1_ItemClicked", nav,
-                    new ToolStripItemClickedEventArgs(nav.Items.Cast<ToolStripItem>().First(i => i.Text == item)));
-                page("下一页");
+                Page(f, "下一页");
                 Assert.Equal(new[] { "乌龙茶饮料", "原味薯片" }, Names(f));
-                page("末页");
-                page("下一页");
+                Page(f, "末页");
+                Page(f, "下一页");
                 Assert.Equal(new[] { "苏打饼干" }, Names(f));
                 Assert.Equal("3", nav.PositionItem.Text);
                 Assert.EndsWith("3", nav.CountItem.Text);
-                page("首页");
-                page("上一页");
+                Page(f, "首页");
+                Page(f, "上一页");
                 Assert.Equal(new[] { "茶叶礼盒", "绿茶饮料" }, Names(f));
             }, pageSize: 2);
         }
 
         [Fact]
-        public void J6_Search_KeywordOverAllCategories()
+        public void J6_Search_KeywordOverAllCategories_FromTheFirstPage()
         {
             Manage(f =>
             {
-                FocusSort(f, 6);
-                Ui.Get<ToolStripTextBox>(f, "tsTxtKey").Text = "茶";
+                FocusSort(f, 1);
+                Page(f, "末页");
+                ToolStripTextBox key = Ui.Get<ToolStripTextBox>(f, "tsTxtKey");
+                key.Text = "纸";
                 Click(f, "tsbQuery");
-                Assert.Equal(new[] { "茶叶礼盒", "绿茶饮料", "乌龙茶饮料" }, Names(f));
-            });
+                Assert.Equal(new[] { "抽纸", "卷纸" }, Names(f));
+                Page(f, "下一页");
+                Assert.Equal(new[] { "A4复印纸" }, Names(f));
+                key.Text = "饮料";
+                Ui.Call(f, "tsTxtKey_KeyDown", key, new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { "绿茶饮料", "乌龙茶饮料" }, Names(f));
+            }, pageSize: 2);
         }
 
         [Fact]
@@ -263,6 +274,10 @@ namespace SolvaDex.Tests
                     f.Show();
                     FocusSort(f, 5);
                     Assert.Equal(new[] { "原味薯片", "苏打饼干" }, Names(f));
+                    // A double-click below the rows while no row is focused picks nothing.
+                    DataGridView grid = Ui.Get<GridControl>(f, "gc").Controls.OfType<DataGridView>().First();
+                    Ui.Call(grid, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, grid.Height - 30, 0));
+                    Assert.Equal(DialogResult.None, f.DialogResult);
                     Ui.Get<ToolStripTextBox>(f, "tsTxtKey").Text = "乌龙";
                     Click(f, "tsb_Search");
                     Assert.Equal(new[] { "乌龙茶饮料" }, Names(f));

@@ -144,14 +144,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (rows[i].Row == row) FocusedRowHandle = i;
         }
 
-        /// <summary>Removes the row from the bound table (an unsaved row is deleted, others leave Rows).</summary>
+        /// <summary>Deletes the row as its DataView does (an unsaved row leaves Rows, others stay there marked Deleted).</summary>
         public void DeleteRow(int rowHandle)
         {
             if (!IsValid(rowHandle)) return;
             CommitEdits();
-            DataRow row = rows[rowHandle].Row;
-            if (row.RowState == DataRowState.Added) row.Delete();
-            else row.Table.Rows.Remove(row);
+            rows[rowHandle].Row.Delete();
             FocusedRowHandle = Math.Min(rowHandle, RowCount - 1);
         }
 
@@ -212,6 +210,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 focused = e.RowIndex;
                 DoubleClick?.Invoke(this, EventArgs.Empty);
             };
+            // A double-click below the rows is the view's too; the focused row stays as it is.
+            g.MouseDoubleClick += (s, e) => { if (g.HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) DoubleClick?.Invoke(this, EventArgs.Empty); };
             g.CellFormatting += GridCellFormatting;
             g.CellPainting += GridCellPainting;
             g.CellMouseClick += GridCellMouseClick;
