@@ -8,7 +8,6 @@ namespace SolvaDex.Report
     using System.Data;
     using System.Drawing;
     using System.Drawing.Printing;
-    using System.Runtime.CompilerServices;
 
     public class rpt_OutboundList_H_With_BatchNo : XtraReport
     {
@@ -71,13 +70,13 @@ namespace SolvaDex.Report
         private XRTableCell xrTableCell1;
         private XRTableCell xrTableCell2;
         private XRTableCell xrTableCell7;
-    private IContainer components;
-    private XRTableCell xrTableCell10;
-    private XRTableCell xrTableCell8;
-    private XRTableCell xrTableCell9;
-    private XRTableCell xrTableCell11;
+        private IContainer components;
+        private XRTableCell xrTableCell10;
+        private XRTableCell xrTableCell8;
+        private XRTableCell xrTableCell9;
+        private XRTableCell xrTableCell11;
 
-    public rpt_OutboundList_H_With_BatchNo()
+        public rpt_OutboundList_H_With_BatchNo()
         {
             this.InitializeComponent();
         }
@@ -104,7 +103,7 @@ namespace SolvaDex.Report
         {
             DevExpress.XtraReports.UI.XRSummary xrSummary3 = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.XtraReports.UI.XRSummary xrSummary4 = new DevExpress.XtraReports.UI.XRSummary();
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(rpt_OutboundList_H_With_BatchNo));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(rpt_OutboundList_H_With_BatchNo));
             this.ReportFooter1 = new DevExpress.XtraReports.UI.ReportFooterBand();
             this.xrTable9 = new DevExpress.XtraReports.UI.XRTable();
             this.xrTableRow17 = new DevExpress.XtraReports.UI.XRTableRow();
@@ -580,18 +579,18 @@ namespace SolvaDex.Report
             this.xrTableCell7.StylePriority.UseTextAlignment = false;
             this.xrTableCell7.TextAlignment = TextAlignment.MiddleCenter;
             this.xrTableCell7.Weight = 0.25207403744406921;
-            base.Bands.AddRange(new Band[] { this.topMarginBand1, this.bottomMarginBand1, this.Detail1, this.ReportFooter1, this.PageFooter1 });
-            base.DataSourceSchema = manager.GetString("$this.DataSourceSchema");
-            base.DisplayName = "出库单";
-            base.Dpi = 254f;
-            base.Margins = new Margins(140, 197, 0x211, 0x55);
-            base.PageHeight = 0x578;
-            base.PageWidth = 0x96a;
-            base.PaperKind = PaperKind.Custom;
-            base.PaperName = "发货单";
-            base.PrinterName = "EPSON LQ-610K ESC/P2";
-            base.ReportUnit = ReportUnit.TenthsOfAMillimeter;
-            base.Version = "15.1";
+            this.Bands.AddRange(new Band[] { this.topMarginBand1, this.bottomMarginBand1, this.Detail1, this.ReportFooter1, this.PageFooter1 });
+            this.DataSourceSchema = resources.GetString("$this.DataSourceSchema");
+            this.DisplayName = "出库单";
+            this.Dpi = 254f;
+            this.Margins = new Margins(140, 197, 529, 85);
+            this.PageHeight = 1400;
+            this.PageWidth = 2410;
+            this.PaperKind = PaperKind.Custom;
+            this.PaperName = "发货单";
+            this.PrinterName = "EPSON LQ-610K ESC/P2";
+            this.ReportUnit = ReportUnit.TenthsOfAMillimeter;
+            this.Version = "15.1";
             ((ISupportInitialize) this.xrTable9).EndInit();
             ((ISupportInitialize) this.xrTable8).EndInit();
             ((ISupportInitialize) this.xrTable6).EndInit();
