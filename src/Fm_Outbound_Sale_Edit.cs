@@ -28,7 +28,7 @@ namespace SolvaDex
         /// Maps deletion order to the DetailID of each removed line, for deletion on the service
         /// when saving.
         /// </summary>
-        private System.Collections.Generic.Dictionary<int, int> delList = new System.Collections.Generic.Dictionary<int, int>();
+        private Dictionary<int, int> delList = new Dictionary<int, int>();
         private InvOutboundListObject ilo = null;
         
         public Fm_Outbound_Sale_Edit()
@@ -222,8 +222,6 @@ namespace SolvaDex
         {
             bool bolRes = false;
             
-            DateTime RequestDate = System.DateTime.Now;
-
             // Tag holds the customer ID, set either at load or by the customer picker.
             ilo.OrgID = SafeConvert.ToInt32(sEdt_Customer.Tag);
             ilo.OrderSN = txt_SaleOrderSN.Text;
@@ -252,7 +250,7 @@ namespace SolvaDex
             try
             {
 
-                int iRes = ASClient.InvOutboundListUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ilo, dtLines);
+                ASClient.InvOutboundListUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ilo, dtLines);
 
                 // Removed lines are deleted on the service only after the note itself has been
                 // sent. The deletion is skipped when the note object carries no ID.
@@ -279,7 +277,7 @@ namespace SolvaDex
             catch (Exception e)
             {
                 bolRes = false;
-                MessageBox.Show("保存出错：" + e.Message.ToString());
+                MessageBox.Show("保存出错：" + e.Message);
             }
             return bolRes;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
@@ -283,7 +282,6 @@ namespace SolvaDex
                             try
                             {
                                 ShowSplashForm();
-                                StringBuilder SB = new StringBuilder();
                                 for (int i = 0; i < Arr.Length; i++)
                                 {
                                     int DeleteID = SafeConvert.ToInt32(gv.GetRowCellValue(Arr[i], "ProductID"));
@@ -353,7 +351,6 @@ namespace SolvaDex
                     if (n > 0)
                     {
                         int[] Arr = gv.GetSelectedRows();
-                        StringBuilder SB = new StringBuilder();
                         for (int i = 0; i < Arr.Length; i++)
                         {
                             int ProductID = SafeConvert.ToInt32(gv.GetRowCellValue(Arr[i], "ProductID"));

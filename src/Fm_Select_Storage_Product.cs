@@ -185,7 +185,6 @@ namespace SolvaDex
           
             if (DialogResult.OK == fm.ShowDialog())
             {
-                Int32 EditedID = fm.ProductID;
                 // Reloads with the current SortID and keyword, so the new product appears only if
                 // it matches them.
                 RefreshData(this.SortID);
@@ -207,7 +206,6 @@ namespace SolvaDex
                         fm.CopyID = CopyID;
                         if (DialogResult.OK == fm.ShowDialog())
                         {
-                            Int32 EditedID = fm.ProductID;
                             // Reloads the new copy's category so the copy is visible, but
                             // this.SortID is not updated to match.
                             RefreshData(fm.ProductSortID);

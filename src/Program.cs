@@ -103,7 +103,7 @@ namespace SolvaDex
                 {
                     foreach (System.IO.FileInfo f in subDir.GetFiles())
                     {
-                        if (f.Extension.ToString().ToLower() == ".exe" || f.Extension.ToString().ToLower() == ".dll")
+                        if (f.Extension.ToLower() == ".exe" || f.Extension.ToLower() == ".dll")
                         {
                             w.WriteStartElement("LocalFile");
                             w.WriteAttributeString("path", System.IO.Path.Combine(subDir.Name, f.Name));
@@ -116,7 +116,7 @@ namespace SolvaDex
             }
             foreach (System.IO.FileInfo f in currentDir.GetFiles())
             {
-                if (f.Extension.ToString().ToLower() == ".exe" || f.Extension.ToString().ToLower() == ".dll")
+                if (f.Extension.ToLower() == ".exe" || f.Extension.ToLower() == ".dll")
                 {
                     w.WriteStartElement("LocalFile");
                     w.WriteAttributeString("path", f.Name);
