@@ -49,7 +49,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J14_NewNote_CustomerAndTwoPickedLinesAreSavedWithTheirTotals()
+        public void NewNote_CustomerAndTwoPickedLinesAreSavedWithTheirTotals()
         {
             Ui ui = new Ui()
                 .On<Fm_SelectCustomer>(f => PickRow(f, 1))
@@ -87,7 +87,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J14_NoteWithoutLinesIsRefusedAndNotSaved()
+        public void NoteWithoutLinesIsRefusedAndNotSaved()
         {
             Ui ui = new Ui();
             ui.Run(() =>
@@ -104,7 +104,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J15_EditNote_LoadsIt_RemovedLineIsDeletedOnTheServer()
+        public void EditNote_LoadsIt_RemovedLineIsDeletedOnTheServer()
         {
             DataTable before = Lines(1);
             int kept = (int)before.Rows[1]["DetailID"];
@@ -132,7 +132,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J15_NoteThatCannotBeLoadedIsToldAndClosed()
+        public void NoteThatCannotBeLoadedIsToldAndClosed()
         {
             Ui ui = new Ui();
             ui.Run(() =>
@@ -147,7 +147,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J17_CustomerPicker_ReturnsTheChosenCustomer_NothingWhenClosed()
+        public void CustomerPicker_ReturnsTheChosenCustomer_NothingWhenClosed()
         {
             new Ui().Run(() =>
             {
@@ -175,7 +175,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J18_Print_ShowsTheFocusedNoteWithItsLines()
+        public void Print_ShowsTheFocusedNoteWithItsLines()
         {
             string preview = null;
             Ui ui = new Ui().On<Form>(p => { preview = p.Controls["txtPreview"].Text; p.Close(); }, p => p.Controls.ContainsKey("txtPreview"));

@@ -82,7 +82,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J5_Browse_ACategoryListsItsProductsPageByPage()
+        public void Browse_ACategoryListsItsProductsPageByPage()
         {
             Manage(f =>
             {
@@ -107,7 +107,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J6_Search_KeywordOverAllCategories_FromTheFirstPage()
+        public void Search_KeywordOverAllCategories_FromTheFirstPage()
         {
             Manage(f =>
             {
@@ -126,7 +126,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J7_Add_NewProductInTheFocusedCategory_NoCategoryIsTold()
+        public void Add_NewProductInTheFocusedCategory_NoCategoryIsTold()
         {
             Ui ui = new Ui().On<Fm_ProductInfoEdit>(e =>
             {
@@ -148,7 +148,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J8_Edit_LoadsTheProductAndSavesTheChange()
+        public void Edit_LoadsTheProductAndSavesTheChange()
         {
             string loaded = null;
             Ui ui = new Ui().On<Fm_ProductInfoEdit>(e =>
@@ -170,7 +170,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J9_CopyAdd_SavesANewProductFromTheFocusedOne()
+        public void CopyAdd_SavesANewProductFromTheFocusedOne()
         {
             Ui ui = new Ui().On<Fm_ProductInfoEdit>(e =>
             {
@@ -192,7 +192,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J10_Delete_AfterConfirmEverySelectedProductIsDeleted_CancelKeepsThem()
+        public void Delete_AfterConfirmEverySelectedProductIsDeleted_CancelKeepsThem()
         {
             Ui ui = new Ui().Answer(DialogResult.Cancel).Answer(DialogResult.OK);
             Manage(f =>
@@ -212,7 +212,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J11_Move_SelectedProductsGoToTheChosenCategory()
+        public void Move_SelectedProductsGoToTheChosenCategory()
         {
             Ui ui = new Ui().On<Fm_SelectProductSort>(s =>
             {
@@ -230,7 +230,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J12_J13_ExportToXls_ThenImportThatFileIntoAnotherCategory()
+        public void ExportToXls_ThenImportThatFileIntoAnotherCategory()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
             Ui ui = new Ui()
@@ -265,7 +265,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J16_Picker_CategoryAndKeyword_DoubleClickReturnsTheProduct()
+        public void Picker_CategoryAndKeyword_DoubleClickReturnsTheProduct()
         {
             new Ui().Run(() =>
             {
@@ -291,7 +291,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J16_Picker_CopyAddShowsTheCopyInItsCategory()
+        public void Picker_CopyAddShowsTheCopyInItsCategory()
         {
             Ui ui = new Ui().On<Fm_ProductInfoEdit>(e =>
             {

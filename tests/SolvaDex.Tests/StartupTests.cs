@@ -31,7 +31,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J1_Start_UnreachableUpdateIsSkipped_GoodLoginReachesTheMainWindow()
+        public void Start_UnreachableUpdateIsSkipped_GoodLoginReachesTheMainWindow()
         {
             WriteClientConfig("http://127.0.0.1:1/Server.xml"); // nothing listens there
             FormCurrentUser.IsLogin = false;
@@ -45,7 +45,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J1_Start_BadUpdateListIsReported_CancelledLoginEndsTheProgram()
+        public void Start_BadUpdateListIsReported_CancelledLoginEndsTheProgram()
         {
             string list = Path.GetTempFileName();
             File.WriteAllText(list, "this is not xml");
@@ -62,7 +62,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J1_ClientConfigIsWrittenOnlyWhenAbsent()
+        public void ClientConfigIsWrittenOnlyWhenAbsent()
         {
             MethodInfo write = typeof(Fm_Main).Assembly.GetType("SolvaDex.Program").GetMethod("WriteConfigFile", BindingFlags.NonPublic | BindingFlags.Static);
             File.Delete(ClientConfig);
@@ -78,7 +78,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J2_StartUpdates_DownloadsTheListedFilesNewerThanTheirLastver()
+        public void StartUpdates_DownloadsTheListedFilesNewerThanTheirLastver()
         {
             string server = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(server);
@@ -107,7 +107,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J3_Login_RefusedIsToldAndRetried_GoodOneSetsTheSession()
+        public void Login_RefusedIsToldAndRetried_GoodOneSetsTheSession()
         {
             FormCurrentUser.IsLogin = false;
             FormCommon.VerifyCode = "";
@@ -134,7 +134,7 @@ namespace SolvaDex.Tests
         }
 
         [Fact]
-        public void J4_MainWindow_RefreshKeepsTheFocusedNote()
+        public void MainWindow_RefreshKeepsTheFocusedNote()
         {
             new Ui().Run(() =>
             {
